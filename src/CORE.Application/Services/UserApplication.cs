@@ -53,5 +53,10 @@ namespace CORE.Application.Services
         {
             _userService.ChangePassword(user, newPassword);
         }
+
+        public void ResetPassword(string email)
+        {
+            _userService.ResetPassword(email);
+        }
     }
 }

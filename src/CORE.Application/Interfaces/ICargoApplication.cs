@@ -1,0 +1,8 @@
+using CORE.Domain.Entities;
+
+namespace CORE.Application.Interfaces
+{
+    public interface ICargoApplication : IBaseApplication<Cargo>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CORE.Domain.Entities
+{
+    public class PAGE
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public int IdMap { get; set; }
+    }
+}
