@@ -30,6 +30,7 @@ namespace CORE.Tests
         {
             Assert.Equal("Ana", _application.SignIn(new User { Email = "ana@core.local", Password = "secret" }).Name);
             Assert.Null(_application.SignIn(new User { Email = "ana@core.local", Password = "Secret" }));
+            Assert.DoesNotContain("secret", Assert.Single(Reopened().Get()).Password);
         }
 
         [Fact]
@@ -41,6 +42,7 @@ namespace CORE.Tests
             _application.ChangePassword(new User { Email = "ana@core.local", Password = "secret" }, "new-secret");
             Assert.Null(Reopened().SignIn(new User { Email = "ana@core.local", Password = "secret" }));
             Assert.NotNull(Reopened().SignIn(new User { Email = "ana@core.local", Password = "new-secret" }));
+            Assert.DoesNotContain("new-secret", Assert.Single(Reopened().Get()).Password);
         }
 
         [Fact]
@@ -60,12 +62,12 @@ namespace CORE.Tests
             var received = await mail;
             listener.Stop();
 
-            var password = Assert.Single(Reopened().Get(new User { Email = "ana@core.local" })).Password;
-            Assert.Equal(8, password.Length);
+            var password = received.Split("Your new password is ")[1].Substring(0, 8);
             Assert.NotNull(Reopened().SignIn(new User { Email = "ana@core.local", Password = password }));
+            Assert.Null(Reopened().SignIn(new User { Email = "ana@core.local", Password = "secret" }));
+            Assert.DoesNotContain(password, Assert.Single(Reopened().Get()).Password);
             Assert.Contains("MAIL FROM:<system@core.local>", received);
             Assert.Contains("RCPT TO:<ana@core.local>", received);
-            Assert.Contains(password, received);
         }
 
         private IUserApplication Reopened()

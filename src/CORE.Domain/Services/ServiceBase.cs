@@ -37,7 +37,7 @@ namespace CORE.Domain.Services
                 : p.value.Equals(p.property.GetValue(stored)))).ToList();
         }
 
-        public int Create(T entity)
+        public virtual int Create(T entity)
         {
             return _repository.Create(entity);
         }

@@ -5,6 +5,7 @@ using System;
 using System.Linq;
 using System.Net.Mail;
 using System.Security.Cryptography;
+using System.Text;
 
 namespace CORE.Domain.Services
 {
@@ -17,9 +18,18 @@ namespace CORE.Domain.Services
             _configurationService = configurationService;
         }
 
+        public override int Create(User user)
+        {
+            if (user.Password != null)
+            {
+                user.Password = Hash(user.Password, RandomNumberGenerator.GetBytes(16));
+            }
+            return base.Create(user);
+        }
+
         public User SignIn(User user)
         {
-            return _repository.Get().FirstOrDefault(stored => stored.Email == user.Email && stored.Password == user.Password);
+            return _repository.Get().FirstOrDefault(stored => stored.Email == user.Email && Verify(user.Password, stored.Password));
         }
 
         public void ChangePassword(User user, string newPassword)
@@ -29,7 +39,7 @@ namespace CORE.Domain.Services
             {
                 throw new UnauthorizedAccessException("E-mail or password is wrong.");
             }
-            stored.Password = newPassword;
+            stored.Password = Hash(newPassword, RandomNumberGenerator.GetBytes(16));
             _repository.Edit(stored);
         }
 
@@ -46,8 +56,20 @@ namespace CORE.Domain.Services
             {
                 smtp.Send(configuration.Email, email, "New password", "Your new password is " + password);
             }
-            user.Password = password;
+            user.Password = Hash(password, RandomNumberGenerator.GetBytes(16));
             _repository.Edit(user);
+        }
+
+        private static string Hash(string password, byte[] salt)
+        {
+            return Convert.ToBase64String(salt) + ":" + Convert.ToBase64String(Rfc2898DeriveBytes.Pbkdf2(password, salt, 100000, HashAlgorithmName.SHA512, 32));
+        }
+
+        private static bool Verify(string password, string stored)
+        {
+            var salt = new byte[16];
+            return password != null && Convert.TryFromBase64String(stored?.Split(':')[0] ?? "", salt, out _)
+                && CryptographicOperations.FixedTimeEquals(Encoding.ASCII.GetBytes(Hash(password, salt)), Encoding.ASCII.GetBytes(stored));
         }
     }
 }
