@@ -4,7 +4,7 @@ namespace CORE.Application.Interfaces
 {
     public interface IBaseApplication<T> where T : class
     {
-        T GetById(int idCustomer);
+        T GetById(int id);
         List<T> Get();
         List<T> Get(T entity);
         int Create(T entity);
