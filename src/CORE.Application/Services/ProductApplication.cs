@@ -36,12 +36,12 @@ namespace CORE.Application.Services
             return _ProductService.Get();
         }
 
-        public List<Product> Get(Domain.Entities.Product Product)
+        public List<Product> Get(Product Product)
         {
             return _ProductService.Get(Product);
         }
 
-        public Domain.Entities.Product GetById(int Id)
+        public Product GetById(int Id)
         {
             return _ProductService.GetById(Id);
         }
