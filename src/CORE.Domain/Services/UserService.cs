@@ -11,6 +11,7 @@ namespace CORE.Domain.Services
 {
     public class UserService : ServiceBase<User>, IUserService
     {
+        private const int SaltSize = 16;
         private readonly IConfigurationService _configurationService;
 
         public UserService(IRepositoryBase<User> repository, IConfigurationService configurationService) : base(repository)
@@ -22,7 +23,7 @@ namespace CORE.Domain.Services
         {
             if (user.Password != null)
             {
-                user.Password = Hash(user.Password, RandomNumberGenerator.GetBytes(16));
+                user.Password = Hash(user.Password, RandomNumberGenerator.GetBytes(SaltSize));
             }
             return base.Create(user);
         }
@@ -39,7 +40,7 @@ namespace CORE.Domain.Services
             {
                 throw new UnauthorizedAccessException("E-mail or password is wrong.");
             }
-            stored.Password = Hash(newPassword, RandomNumberGenerator.GetBytes(16));
+            stored.Password = Hash(newPassword, RandomNumberGenerator.GetBytes(SaltSize));
             _repository.Edit(stored);
         }
 
@@ -56,7 +57,7 @@ namespace CORE.Domain.Services
             {
                 smtp.Send(configuration.Email, email, "New password", "Your new password is " + password);
             }
-            user.Password = Hash(password, RandomNumberGenerator.GetBytes(16));
+            user.Password = Hash(password, RandomNumberGenerator.GetBytes(SaltSize));
             _repository.Edit(user);
         }
 
@@ -67,7 +68,7 @@ namespace CORE.Domain.Services
 
         private static bool Verify(string password, string stored)
         {
-            var salt = new byte[16];
+            var salt = new byte[SaltSize];
             return password != null && Convert.TryFromBase64String(stored?.Split(':')[0] ?? "", salt, out _)
                 && CryptographicOperations.FixedTimeEquals(Encoding.ASCII.GetBytes(Hash(password, salt)), Encoding.ASCII.GetBytes(stored));
         }
